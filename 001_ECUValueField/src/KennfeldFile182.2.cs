@@ -1491,22 +1491,6 @@ namespace ECU.ValueField
                 KFData[counter + 0] = 252;
                 KFData[counter + 1] = 255;
                 counter += 2;
-                KFData[counter + 0] = 252;
-                KFData[counter + 1] = 255;
-                counter += 2;
-                KFData[counter + 0] = 252;
-                KFData[counter + 1] = 255;
-                counter += 2;
-                KFData[counter + 0] = 252;
-                KFData[counter + 1] = 255;
-                counter += 2;
-                KFData[counter + 0] = 252;
-                KFData[counter + 1] = 255;
-                counter += 2;
-                // 116,0 is 116, a single small value following the run of 65532.
-                KFData[counter + 0] = 116;
-                KFData[counter + 1] = 0;
-                counter += 2;
             }
         }
     }

@@ -1962,42 +1962,6 @@ namespace ECU.ValueField
         KFData[iIndex] = 0xfc;
         KFData[iIndex + 1] = 0xff;
         iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0xfc;
-        KFData[iIndex + 1] = 0xff;
-        iIndex += 2;
-
-        KFData[iIndex] = 0x74;
-        KFData[iIndex + 1] = 0x00;
-        iIndex += 2;
       }
       #endregion
     }
