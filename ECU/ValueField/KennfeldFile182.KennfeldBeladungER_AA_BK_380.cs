@@ -1,5 +1,4 @@
 using ECU.Structs;
-using ECU;
 
 namespace ECU.ValueField
 {
